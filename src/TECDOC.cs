@@ -53,6 +53,7 @@ public sealed partial class MainForm : Form
         }
         base.Dispose(disposing);
     }
+
     private void InitializeComponent()
     {
         firstColumnHeader = new ColumnHeader { Text = "", Width = 200 };
