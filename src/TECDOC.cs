@@ -37,8 +37,7 @@ public sealed partial class MainForm : Form
         InitializeComponent();
         // The grid is configured after InitializeComponent, because dataGridView is null until the
         // designer code creates it.
-        GridConfigurator configurator = new GridConfigurator();
-        configurator.Configure(dataGridView, true);
+        new GridConfigurator().Configure(dataGridView, true);
     }
 
     /// <summary>
